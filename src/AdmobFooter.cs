@@ -1,0 +1,36 @@
+using UnityEngine;
+using UnityEngine.UI;
+using GoogleMobileAds.Api;
+
+public class AdmobFooter : MonoBehaviour
+{
+    public string Android_Banner;
+    public string ios_Banner;
+    public static BannerView bannerView;
+    AdRequest request;
+	
+	void Start()
+	{
+        this.RequestBanner2();
+	}
+
+    void RequestBanner2()
+    {
+        string adUnitId = Android_Banner;
+        bannerView = new BannerView (adUnitId, AdSize.Banner, AdPosition.Bottom);
+        AdRequest request = new AdRequest.Builder().Build ();
+        bannerView.LoadAd (request);
+    }
+    public void FooterShow()
+    {
+        bannerView.Show();
+    } 
+    public void FooterHide()
+    {
+        bannerView.Hide();
+    }
+    public void FooterDestroy()
+    {
+        bannerView.Hide();
+    }
+}

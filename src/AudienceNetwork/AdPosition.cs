@@ -1,0 +1,7 @@
+namespace AudienceNetwork {
+    public enum AdPosition {
+        CUSTOM,
+        TOP,
+        BOTTOM,
+    }
+}

@@ -1,0 +1,3 @@
+namespace AudienceNetwork {
+    public delegate void FBNativeAdHandlerValidationCallback(bool success);
+}

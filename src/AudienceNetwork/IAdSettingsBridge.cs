@@ -1,0 +1,6 @@
+namespace AudienceNetwork {
+    internal interface IAdSettingsBridge {
+      void addTestDevice(string deviceID);
+      void setUrlPrefix(string urlPrefix);
+    }
+}
