@@ -73,8 +73,8 @@ public static class Game
                 Application.Quit();
                 return;
             default:
-                Press(words[0], arg);
-                break;
+                Player.Frame(() => Press(words[0], arg));
+                return;
         }
         Player.Frame();
     }
