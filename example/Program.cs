@@ -17,7 +17,14 @@ public static class Game
             {
                 Console.WriteLine("> " + line);
             }
-            Do(line);
+            try
+            {
+                Do(line);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("bad command: " + line + " (" + e.Message + ")");
+            }
         }
         if (!Player.HasQuit)
         {
@@ -73,14 +80,14 @@ public static class Game
                 Application.Quit();
                 return;
             default:
-                Player.Frame(() => Press(words[0], arg));
+                Player.Frame(Button(words[0], arg));
                 return;
         }
         Player.Frame();
     }
 
-    // 「型.メソッド」のボタンを押す
-    static void Press(string button, string arg)
+    // 「型.メソッド」のボタンを探し、そのフレームで押す操作を返す
+    static Action Button(string button, string arg)
     {
         var names = button.Split('.');
         var type = names.Length == 2 ? typeof(Moves).Assembly.GetType(names[0]) : null;
@@ -89,17 +96,20 @@ public static class Game
         if (component == null || method == null)
         {
             Console.WriteLine("no such button: " + button);
-            return;
+            return null;
         }
         var args = method.GetParameters().Select(p => Convert.ChangeType(arg, p.ParameterType, CultureInfo.InvariantCulture)).ToArray();
-        try
+        return () =>
         {
-            method.Invoke(component, args);
-        }
-        catch (System.Reflection.TargetInvocationException e)
-        {
-            Console.WriteLine("[error] " + button + ": " + e.InnerException.GetType().Name + " " + e.InnerException.Message);
-        }
+            try
+            {
+                method.Invoke(component, args);
+            }
+            catch (System.Reflection.TargetInvocationException e)
+            {
+                Console.WriteLine("[error] " + button + ": " + e.InnerException.GetType().Name + " " + e.InnerException.Message);
+            }
+        };
     }
 
     static void Show(string name)
@@ -110,7 +120,7 @@ public static class Game
             var line = o.name + (o.activeSelf ? "" : " (hidden)") + " at " + o.transform.localPosition;
             if (!o.transform.rotation.Equals(Quaternion.Euler(0f, 0f, 0f))) line += " rotation " + o.transform.rotation;
             var image = o.GetComponent<Image>();
-            if (image != null) line += " image " + image.sprite?.name + (image.enabled ? "" : " off") + " alpha " + image.color.a.ToString("F2", CultureInfo.InvariantCulture);
+            if (image != null) line += " image " + (image.sprite == null ? "none" : image.sprite.name) + (image.enabled ? "" : " off") + " alpha " + image.color.a.ToString("F2", CultureInfo.InvariantCulture);
             var text = o.GetComponent<Text>();
             if (text != null) line += " text \"" + text.text + "\" size " + text.fontSize;
             var audio = o.GetComponent<AudioSource>();
