@@ -1,4 +1,4 @@
-// スタンドイン: DOTween の DOLocalMove。フレームごとに少しずつ目的の位置へ動かす（0 秒ならすぐ）
+// スタンドイン（stand-in）: DOTween の DOLocalMove。フレームごとに少しずつ目的の位置へ動かす（0 秒ならすぐ）
 using System;
 using UnityEngine;
 

@@ -1,4 +1,4 @@
-// スタンドイン: Google Mobile Ads（AdMob）。ネットにつながっている時だけ広告が読み込める。
+// スタンドイン（stand-in）: Google Mobile Ads（AdMob）。ネットにつながっている時だけ広告が読み込める。
 // インタースティシャルは表示したら、見た人が閉じたものとして OnAdClosed を出す
 using System;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// スタンドイン: maio 動画広告。Start の後、ネットにつながっている時だけ出せる
+// スタンドイン（stand-in）: maio 動画広告。Start の後、ネットにつながっている時だけ出せる
 using UnityEngine;
 
 public static class Maio

@@ -1,4 +1,4 @@
-// スタンドイン: Unity Ads。アプリと一緒に始まり、ネットにつながっている時だけ動画を出せる
+// スタンドイン（stand-in）: Unity Ads。アプリと一緒に始まり、ネットにつながっている時だけ動画を出せる
 namespace UnityEngine.Advertisements
 {
     public static class Advertisement

@@ -1,4 +1,4 @@
-// スタンドイン: 音・画像の置き物（名前だけの空の素材）と AudioSource
+// スタンドイン（stand-in）: 音・画像の置き物（名前だけの空の素材）と AudioSource
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// スタンドイン: 端末まわり（時間、入力、アプリ、保存、ログ）。
+// スタンドイン（stand-in）: 端末まわり（時間、入力、アプリ、保存、ログ）。
 // 言語は環境変数 LANG、保存先は環境変数 PLAYERPREFS（なければ PlayerPrefs.txt）
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// スタンドイン: スクリプトが using で名前だけ挙げる名前空間
+// スタンドイン（stand-in）: スクリプトが using で名前だけ挙げる名前空間
 namespace UnityEngine.Events
 {
     internal static class Placeholder

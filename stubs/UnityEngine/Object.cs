@@ -1,4 +1,4 @@
-// スタンドイン: Unity の Object / GameObject / Component / MonoBehaviour。
+// スタンドイン（stand-in）: Unity の Object / GameObject / Component / MonoBehaviour。
 // 消したオブジェクトは Unity と同じく null と等しくなる
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// スタンドイン: Unity の Transform と位置・回転の型（計算は System.Numerics に任せる）
+// スタンドイン（stand-in）: Unity の Transform と位置・回転の型（計算は System.Numerics に任せる）
 using System;
 using System.Globalization;
 

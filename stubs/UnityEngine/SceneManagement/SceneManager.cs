@@ -1,4 +1,4 @@
-// スタンドイン: シーンの読み込み。フレームの終わりに Player が次のシーンに切り替える
+// スタンドイン（stand-in）: シーンの読み込み。フレームの終わりに Player が次のシーンに切り替える
 namespace UnityEngine.SceneManagement
 {
     public static class SceneManager

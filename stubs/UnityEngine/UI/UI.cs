@@ -1,4 +1,4 @@
-// スタンドイン: Unity UI の Image・Text・Slider（値を持つだけ）
+// スタンドイン（stand-in）: Unity UI の Image・Text・Slider（値を持つだけ）
 namespace UnityEngine.UI
 {
     public class Image : Behaviour
