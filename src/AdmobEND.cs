@@ -63,4 +63,9 @@ public class AdmobEND : MonoBehaviour
     {
         is_close_interstitial = true;
     }
+    //シーンが変わったら広告を消す
+    void OnDestroy()
+    {
+        interstitial.Destroy();
+    }
 }

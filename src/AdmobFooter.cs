@@ -17,6 +17,11 @@ public class AdmobFooter : MonoBehaviour
     void RequestBanner2()
     {
         string adUnitId = Android_Banner;
+        //前のシーンのバナーを消してから作り直す
+        if (bannerView != null)
+        {
+            bannerView.Destroy();
+        }
         bannerView = new BannerView (adUnitId, AdSize.Banner, AdPosition.Bottom);
         AdRequest request = new AdRequest.Builder().Build ();
         bannerView.LoadAd (request);

@@ -18,6 +18,11 @@ public class AdmobHeader : MonoBehaviour
     void RequestBanner1()
     {
         string adUnitId = Android_Banner;
+        //前のシーンのバナーを消してから作り直す
+        if (bannerView != null)
+        {
+            bannerView.Destroy();
+        }
         bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Top);
         AdRequest request = new AdRequest.Builder().Build();
         bannerView.LoadAd(request);

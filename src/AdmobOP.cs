@@ -26,7 +26,9 @@ public class AdmobOP : MonoBehaviour {
 	{
 		if (interstitial.IsLoaded()) {
 			interstitial.Show ();
-		} 
+		} else {
+			nowload.SetActive (false);
+		}
 
 	}
 	public void RequestInterstitial ()
@@ -49,5 +51,13 @@ public class AdmobOP : MonoBehaviour {
     {
         nowload.SetActive (false);
         is_close_interstitial = true;
+    }
+    //シーンが変わったら広告を消す
+    void OnDestroy()
+    {
+        if (interstitial != null)
+        {
+            interstitial.Destroy();
+        }
     }
 }

@@ -60,11 +60,13 @@ public class ItemWaku : MonoBehaviour
         if ((FlagManager.Instance.flags[11] == false) && (FlagManager.Instance.flags[1] == true)
             && (FlagManager.Instance.flags[21] == false))
         {
+            AudioManager.Instance.PlaySE(8);
             ITEM01wakuON();//アイテム枠をオンにする
         }
         else if ((FlagManager.Instance.flags[11] == true) && (FlagManager.Instance.flags[1] == true)
             && (FlagManager.Instance.flags[21] == false))
         {
+            AudioManager.Instance.PlaySE(8);
             ITEM01wakuOFF();//アイテム枠をオフにする
         }
     }

@@ -88,11 +88,14 @@ public class No65box1Answer : MonoBehaviour {
             buttonNumber[1] == 1 &&
             buttonNumber[2] == 6 &&
             buttonNumber[3] == 2 &&
-            buttonNumber[4] == 9 && SingletonMonoBehaviour<FlagManager>.Instance.flags[109] == false) {
+            buttonNumber[4] == 9) {
 
-            SingletonMonoBehaviour<FlagManager>.Instance.flags[109] = true;
-            SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(11);
-            SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
+            // 解いた後にもう一度正解しても失敗の音は鳴らさない
+            if (SingletonMonoBehaviour<FlagManager>.Instance.flags[109] == false) {
+                SingletonMonoBehaviour<FlagManager>.Instance.flags[109] = true;
+                SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(11);
+                SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(13);
+            }
         }
 
         else

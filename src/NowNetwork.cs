@@ -11,14 +11,14 @@ public class NowNetwork : MonoBehaviour {
 	void Start () {
 		nextTime = Time.time;
 
-		den1 = GetComponent<GameObject> ();
+		den1 = gameObject;
 	}
 
 	// Update is called once per frame
 	void Update () {
 		if (Time.time > nextTime && SingletonMonoBehaviour<FlagManager>.Instance.flags[0] == true) {
 			GameObject.Find ("on1").GetComponent<Image> ().enabled = !GameObject.Find ("on1").GetComponent<Image> ().enabled;
-			nextTime += interval;
+			nextTime = Time.time + interval;
 		}
 	}
 }

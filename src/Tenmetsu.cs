@@ -11,7 +11,7 @@ public class Tenmetsu : MonoBehaviour {
     void Start () {
         nextTime = Time.time;
 
-        BAT1 = GetComponent<GameObject> ();
+        BAT1 = gameObject;
        
     }
 

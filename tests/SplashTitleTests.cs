@@ -98,6 +98,18 @@ public class SplashTitleTests : PlayTest
     }
 
     [Fact]
+    public void WithNoOpeningAdLoadedTheCoverGoesAwayAfterSevenSeconds()
+    {
+        Run("ja_JP.UTF-8");
+        Do("net off", "wait 2.1");
+        Assert.Equal("title", Player.SceneName);
+        Do("wait 6.8");
+        Assert.True(Obj("nowload").activeSelf);
+        Assert.DoesNotContain("interstitial", Do("wait 0.2"));
+        Assert.False(Obj("nowload").activeSelf);
+    }
+
+    [Fact]
     public void BackKeyAsksBeforeQuitting()
     {
         ToTitle();

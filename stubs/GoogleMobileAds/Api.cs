@@ -59,6 +59,11 @@ namespace GoogleMobileAds.Api
                 Player.Print("[ad] " + position + " banner hidden");
             }
         }
+
+        public void Destroy()
+        {
+            loaded = false;
+        }
     }
 
     public class InterstitialAd

@@ -111,6 +111,10 @@ namespace UnityEngine
 
         internal override void Kill()
         {
+            foreach (var c in components.Where(c => c.Alive).ToList())
+            {
+                c.Kill();
+            }
             base.Kill();
             Player.objects.Remove(this);
         }
@@ -141,11 +145,20 @@ namespace UnityEngine
         public bool enabled = true;
     }
 
-    // Awake・Start・Update は Player がフレームごとに呼ぶ
+    // Awake・Start・Update は Player がフレームごとに呼ぶ。OnDestroy は消える時に呼ぶ
     public class MonoBehaviour : Behaviour
     {
         internal bool awoken;
         internal bool started;
+
+        internal override void Kill()
+        {
+            if (awoken && Alive)
+            {
+                Player.Call(this, "OnDestroy");
+            }
+            base.Kill();
+        }
 
         public void Invoke(string methodName, float time)
         {

@@ -150,7 +150,7 @@ namespace UnityEngine
         }
 
         // スクリプトの例外は Unity と同じくログに出して続ける
-        static void Call(MonoBehaviour target, string method)
+        internal static void Call(MonoBehaviour target, string method)
         {
             try
             {
