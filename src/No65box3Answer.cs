@@ -78,7 +78,7 @@ public class No65box3Answer : MonoBehaviour {
             buttonNumber[3] == 3 && SingletonMonoBehaviour<FlagManager>.Instance.flags[129])
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(4);
-            STAGE0100();
+            STAGE100();
             //連動するへや
         }
         else
@@ -89,7 +89,7 @@ public class No65box3Answer : MonoBehaviour {
 
     //____________________________________________________________________________________________________________
     //せんたくボタンで移動するへや↑分＝へや指定0（０スタート０枚目左手で分）　↓分＝位置指定-30000（－５で２＊３）のスタイルです。
-    void STAGE0100()
+    void STAGE100()
     {
         PanelRooms.transform.localPosition = new Vector3(-247500.0f, 0.0f, 0.0f);
     }
