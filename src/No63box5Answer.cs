@@ -58,19 +58,19 @@ public class No63box5Answer : MonoBehaviour
 	{
         buttonNumber[buttonNo]++;
 
-        if (buttonNumber[buttonNo] > 3)
+        if (buttonNumber[buttonNo] > NUMBER3)
         {
-            buttonNumber[buttonNo] = 0;
+            buttonNumber[buttonNo] = NUMBER0;
         }
 
         boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];
     }
 
 	public void AnswerButton () {
-		if (buttonNumber [0] == 1 &&  //上から右
-			buttonNumber [1] == 0 &&
-			buttonNumber [2] == 2 &&
-			buttonNumber [3] == 3)
+		if (buttonNumber [0] == NUMBER1 &&  //上から右
+			buttonNumber [1] == NUMBER0 &&
+			buttonNumber [2] == NUMBER2 &&
+			buttonNumber [3] == NUMBER3)
 		{
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(4);
             STAGE119 ();		//連動するへや

@@ -70,9 +70,9 @@ public class No65box1Answer : MonoBehaviour {
 
         buttonNumber[buttonNo]++;
 
-        if (buttonNumber[buttonNo] > 9)
+        if (buttonNumber[buttonNo] > NUMBER9)
         {
-            buttonNumber[buttonNo] = 0;
+            buttonNumber[buttonNo] = NUMBER0;
         }
 
         boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];
@@ -84,11 +84,11 @@ public class No65box1Answer : MonoBehaviour {
     // 答え合わせ
     public void AnswerButton()
     {
-        if (buttonNumber[0] == 3 &&  //上から右
-            buttonNumber[1] == 1 &&
-            buttonNumber[2] == 6 &&
-            buttonNumber[3] == 2 &&
-            buttonNumber[4] == 9) {
+        if (buttonNumber[0] == NUMBER3 &&  //上から右
+            buttonNumber[1] == NUMBER1 &&
+            buttonNumber[2] == NUMBER6 &&
+            buttonNumber[3] == NUMBER2 &&
+            buttonNumber[4] == NUMBER9) {
 
             // 解いた後にもう一度正解しても失敗の音は鳴らさない
             if (SingletonMonoBehaviour<FlagManager>.Instance.flags[109] == false) {

@@ -63,9 +63,9 @@ public class No65box2Answer : MonoBehaviour {
     {
         buttonNumber[buttonNo]++;
 
-        if (buttonNumber[buttonNo] > 9)
+        if (buttonNumber[buttonNo] > NUMBER9)
         {
-            buttonNumber[buttonNo] = 0;
+            buttonNumber[buttonNo] = NUMBER0;
         }
 
         boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];
@@ -77,10 +77,10 @@ public class No65box2Answer : MonoBehaviour {
     // 答え合わせ
     public void AnswerButton()
     {
-        if (buttonNumber[0] == 1 &&  //上から右
-            buttonNumber[1] == 2 &&
-            buttonNumber[2] == 2 &&
-            buttonNumber[3] == 4)
+        if (buttonNumber[0] == NUMBER1 &&  //上から右
+            buttonNumber[1] == NUMBER2 &&
+            buttonNumber[2] == NUMBER2 &&
+            buttonNumber[3] == NUMBER4)
         {
 
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(11);

@@ -61,9 +61,9 @@ public class No65box3Answer : MonoBehaviour {
     {
         buttonNumber[buttonNo]++;
 
-        if (buttonNumber[buttonNo] > 6)
+        if (buttonNumber[buttonNo] > NUMBER6)
         {
-            buttonNumber[buttonNo] = 0;
+            buttonNumber[buttonNo] = NUMBER0;
         }
 
         boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];
@@ -72,10 +72,10 @@ public class No65box3Answer : MonoBehaviour {
 
     public void AnswerButton()
     {
-        if (buttonNumber[0] == 1 &&  //上から右
-            buttonNumber[1] == 2 &&
-            buttonNumber[2] == 5 &&
-            buttonNumber[3] == 3 && SingletonMonoBehaviour<FlagManager>.Instance.flags[129])
+        if (buttonNumber[0] == NUMBER1 &&  //上から右
+            buttonNumber[1] == NUMBER2 &&
+            buttonNumber[2] == NUMBER5 &&
+            buttonNumber[3] == NUMBER3 && SingletonMonoBehaviour<FlagManager>.Instance.flags[129])
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(4);
             STAGE100();

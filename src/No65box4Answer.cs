@@ -57,9 +57,9 @@ public class No65box4Answer : MonoBehaviour
     {
         buttonNumber[buttonNo]++;
 
-        if (buttonNumber[buttonNo] > 9)
+        if (buttonNumber[buttonNo] > NUMBER9)
         {
-            buttonNumber[buttonNo] = 0;
+            buttonNumber[buttonNo] = NUMBER0;
         }
 
         boxButton[buttonNo].GetComponent<Image>().sprite = boxPicture[buttonNumber[buttonNo]];
@@ -67,9 +67,9 @@ public class No65box4Answer : MonoBehaviour
 
     public void AnswerButton()
     {
-        if (buttonNumber[0] == 5 &&  //上から右
-            buttonNumber[1] == 4 &&
-            buttonNumber[2] == 9)
+        if (buttonNumber[0] == NUMBER5 &&  //上から右
+            buttonNumber[1] == NUMBER4 &&
+            buttonNumber[2] == NUMBER9)
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(4);
             STAGE108();
