@@ -46,14 +46,12 @@ public class AdmobEND : MonoBehaviour
     //Android_InterstitialのHandleにIDを入れる
     public void RequestInterstitial2()
     {
-        string adUnitId = Android_Interstitial;
         if (is_close_interstitial)
         {
             interstitial.Destroy();
         }
-        interstitial = new InterstitialAd (adUnitId);
-        AdRequest request = new AdRequest.Builder().Build ();
-        interstitial.LoadAd (request);
+        interstitial = new InterstitialAd (Android_Interstitial);
+        interstitial.LoadAd (new AdRequest.Builder().Build ());
 
         interstitial.OnAdClosed += HandleAdClosed;
 

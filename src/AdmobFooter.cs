@@ -16,15 +16,13 @@ public class AdmobFooter : MonoBehaviour
 
     void RequestBanner2()
     {
-        string adUnitId = Android_Banner;
         //前のシーンのバナーを消してから作り直す
         if (bannerView != null)
         {
             bannerView.Destroy();
         }
-        bannerView = new BannerView (adUnitId, AdSize.Banner, AdPosition.Bottom);
-        AdRequest request = new AdRequest.Builder().Build ();
-        bannerView.LoadAd (request);
+        bannerView = new BannerView (Android_Banner, AdSize.Banner, AdPosition.Bottom);
+        bannerView.LoadAd (new AdRequest.Builder().Build ());
     }
     public void FooterShow()
     {

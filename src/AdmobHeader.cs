@@ -17,15 +17,13 @@ public class AdmobHeader : MonoBehaviour
 
     void RequestBanner1()
     {
-        string adUnitId = Android_Banner;
         //前のシーンのバナーを消してから作り直す
         if (bannerView != null)
         {
             bannerView.Destroy();
         }
-        bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Top);
-        AdRequest request = new AdRequest.Builder().Build();
-        bannerView.LoadAd(request);
+        bannerView = new BannerView(Android_Banner, AdSize.Banner, AdPosition.Top);
+        bannerView.LoadAd(new AdRequest.Builder().Build());
     }
     //Bennerボタンがタップされたら
     public void HeaderShow()

@@ -33,16 +33,13 @@ public class AdmobOP : MonoBehaviour {
 	}
 	public void RequestInterstitial ()
     {
-        string adUnitId = Android_Interstitial;
-
         if (is_close_interstitial)
         {
             interstitial.Destroy();
         }
 
-        interstitial = new InterstitialAd (adUnitId);
-        AdRequest requestN = new AdRequest.Builder().Build();
-		interstitial.LoadAd (requestN);
+        interstitial = new InterstitialAd (Android_Interstitial);
+		interstitial.LoadAd (new AdRequest.Builder().Build());
 
         interstitial.OnAdClosed += HandleAdClosed;
         is_close_interstitial = false;
